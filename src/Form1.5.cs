@@ -8,12 +8,6 @@ namespace iDCT
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Container for designer-created components. It is set up and cleaned up by the designer
-        /// part of this class.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
         /// Input grey values, indexed [row, column]. Each value is shown directly as a colour
         /// channel, so it has to stay within 0 to 255.
         /// </summary>
@@ -37,13 +31,6 @@ namespace iDCT
         /// </summary>
         int[,] koeffizientenB = new int[8, 8];
         int[,] pixelblockB = new int[8, 8];
-
-
-
-        public Form1()
-        {
-            InitializeComponent();
-        }
 
         /// <summary>
         /// Order matters here. Each step reads the arrays filled by the steps before it, so moving
