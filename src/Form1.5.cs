@@ -34,20 +34,27 @@ namespace iDCT
 
         /// <summary>
         /// Order matters here. Each step reads the arrays filled by the steps before it, so moving
-        /// a call changes which data it sees. The quantisation table is read only after DCT() has
-        /// run. A bad table entry therefore throws after the original tiles are already repainted.
-        /// The rebuilt tiles and coefficient boxes then keep the values from the previous click.
+        /// a call changes which data it sees. Both tables are read before anything is painted, so a
+        /// box without a whole number changes nothing on screen. Such a box, a grey value outside
+        /// 0 to 255 or a table step of 0 stops the run with a message instead of the program.
         /// </summary>
         private void cmdGo_Click(object sender, EventArgs e)
         {
-            fillPixelblockArray();
-            drawPixelblock();
-            DCT();
-            fillQuantisierungArray();
-            calcQuantisierung();
-            calcQuantisierungBack();
-            iDCT();
-            drawPixelblockB();
+            try
+            {
+                fillPixelblockArray();
+                fillQuantisierungArray();
+                drawPixelblock();
+                DCT();
+                calcQuantisierung();
+                calcQuantisierungBack();
+                iDCT();
+                drawPixelblockB();
+            }
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException || ex is ArgumentException)
+            {
+                MessageBox.Show("Bitte nur ganze Zahlen eingeben: Helligkeitswerte von 0 bis 255, Quantisierungswerte ungleich 0.", Text);
+            }
         }
 
         /// <summary>

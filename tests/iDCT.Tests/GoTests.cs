@@ -94,12 +94,38 @@ namespace iDCT.Tests
         }
 
         [Fact]
-        public void ABrightnessBoxWithNoNumberStopsGo()
+        public void ABoxWithNoWholeNumberStopsGoWithAMessageAndChangesNothing()
         {
             using (var form = Ui.Open())
             {
+                Ui.Press(form, "cmdGrey");
+                Ui.Press(form, "cmdGo");
+                Ui.Press(form, "cmdBlack");
                 Ui.Type(form, "txtHell34", "");
-                Assert.Throws<FormatException>(() => Ui.Press(form, "cmdGo"));
+                Assert.Equal("iDCT", Ui.PressForMessage(form, "cmdGo"));
+
+                Ui.Type(form, "txtHell34", "0");
+                Ui.Type(form, "txtQ33", "x");
+                Assert.Equal("iDCT", Ui.PressForMessage(form, "cmdGo"));
+
+                // The table is read before painting, so the grey block of the last run still stands.
+                Assert.True(Ui.Painted(form, "txtColor", 128));
+                Assert.Equal("1024", Ui.Find<TextBox>(form, "txtKoeff00").Text);
+                Assert.True(Ui.Painted(form, "txtColorB", 127));
+            }
+        }
+
+        [Fact]
+        public void AGreyValueOutside0To255OrAStepOf0StopsGoWithAMessage()
+        {
+            using (var form = Ui.Open())
+            {
+                Ui.Type(form, "txtHell34", "300");
+                Assert.Equal("iDCT", Ui.PressForMessage(form, "cmdGo"));
+
+                Ui.Type(form, "txtHell34", "100");
+                Ui.Type(form, "txtQ77", "0");
+                Assert.Equal("iDCT", Ui.PressForMessage(form, "cmdGo"));
             }
         }
     }

@@ -27,6 +27,25 @@ namespace iDCT.Tests
             Find<Button>(form, button).PerformClick();
         }
 
+        /// <summary>Presses the button and closes the message box it opens; returns the box's caption, or null when none opened.</summary>
+        public static string PressForMessage(Form form, string button)
+        {
+            string caption = null;
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    var box = Application.OpenForms.Cast<Form>().FirstOrDefault(open => open != form);
+                    if (box == null) return;
+                    caption = box.Text;
+                    box.Close();
+                };
+                timer.Start();
+                Press(form, button);
+            }
+            return caption;
+        }
+
         public static void Type(Form form, string box, string text)
         {
             Find<TextBox>(form, box).Text = text;
