@@ -83,9 +83,9 @@ namespace iDCT {
 
         private void DCT()
         {
-            for (int xFreq = 0; xFreq < 8; xFreq++)
+            for (int yFreq = 0; yFreq < 8; yFreq++)
             {
-                for (int yFreq = 0; yFreq < 8; yFreq++)
+                for (int xFreq = 0; xFreq < 8; xFreq++)
                 {
                     double sum = 0;
                     for (int x = 0; x < 8; x++)
@@ -93,13 +93,13 @@ namespace iDCT {
                         for (int y = 0; y < 8; y++)
                         {
                             sum = sum + pixelblock[y, x]
-                            * Math.Cos((2 * y + 1) * xFreq * Math.PI / 16.0) * Math.Cos((2 * x + 1) * yFreq * Math.PI / 16.0);
+                            * Math.Cos((2 * y + 1) * yFreq * Math.PI / 16.0) * Math.Cos((2 * x + 1) * xFreq * Math.PI / 16.0);
                         }
 
                     }
-                    if ((xFreq == 0) && (yFreq == 0)) koeffizienten[xFreq, yFreq] = Convert.ToInt32(Math.Round(sum / 8));
-                    else if ((xFreq == 0) || (yFreq == 0)) koeffizienten[xFreq, yFreq] = Convert.ToInt32(Math.Round(sum / (4.0 * Math.Sqrt(2))));
-                    else koeffizienten[xFreq, yFreq] = Convert.ToInt32(Math.Round(sum / 4.0));
+                    if ((yFreq == 0) && (xFreq == 0)) koeffizienten[yFreq, xFreq] = Convert.ToInt32(Math.Round(sum / 8));
+                    else if ((yFreq == 0) || (xFreq == 0)) koeffizienten[yFreq, xFreq] = Convert.ToInt32(Math.Round(sum / (4.0 * Math.Sqrt(2))));
+                    else koeffizienten[yFreq, xFreq] = Convert.ToInt32(Math.Round(sum / 4.0));
 
                 }
             }
