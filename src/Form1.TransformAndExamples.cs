@@ -9,7 +9,7 @@ namespace iDCT {
             {
                 for (int x = 0; x < 8; x++)
                 {
-                    divres = Convert.ToDouble(koeffizienten[y, x]) / Convert.ToDouble(quantisierung[y, x]);
+                    divres = Convert.ToDouble(koeffizienten[y, x]) / quantisierung[y, x];
                     if (Math.Abs(divres) < 5) divres = 0;
                     qkoeffizienten[y, x] = Convert.ToInt32(Math.Round(divres));
                 }
@@ -188,7 +188,7 @@ namespace iDCT {
                             Cv = 1;
                             if (i == 0) Cu = 1.0 / Math.Sqrt(2);
                             if (j == 0) Cv = 1.0 / Math.Sqrt(2);
-                            sum = sum + Convert.ToDouble(koeffizientenB[i, j])
+                            sum = sum + koeffizientenB[i, j]
                             * Cu * Cv
                             * Math.Cos((2 * u + 1) * j * Math.PI / 16.0) * Math.Cos((2 * v + 1) * i * Math.PI / 16.0);
 
